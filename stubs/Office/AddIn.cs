@@ -9,7 +9,7 @@ using Microsoft.Office.Tools.Ribbon;
 
 namespace Microsoft.Office.Tools
 {
-    public class AddInBase : Component
+    public partial class AddInBase : Component
     {
         public event EventHandler Startup;
         public event EventHandler Shutdown;

@@ -53,6 +53,7 @@ namespace Syvirix.Excel.Addin
         public Form parentForm;
         public BalanceSheetRequest balanceSheetRequest;
         GrpcCall grpcCall;
+        SyvirixAddonRibbon1 _syvirixAddonRibbon;
 
         /// <summary>
         /// condition and financialType are passed unchanged into every estimate and fetch request
@@ -100,6 +101,10 @@ namespace Syvirix.Excel.Addin
             if (FindParent() == FormType.CompanyAction)
             {
                 GetDataCompanyAction(sheetName);
+            }
+            if (FindParent() == FormType.ActivityForm)
+            {
+                GetDataActivity(sheetName);
             }
 
 
@@ -262,6 +267,45 @@ namespace Syvirix.Excel.Addin
             catch (Exception ex)
             {
                 ErrorHelper.HandleException(ex, "خطایی رخ داده است", "error on LoadData Billing Report");
+            }
+        }
+        /// <summary>
+        /// Fetches monthly-activity rows; the same steps as the company-action export.
+        /// </summary>
+        private async void GetDataActivity(string sheetName)
+        {
+            var request = new MonthlyActivityRequest();
+            request.SessionToken = new SessionToken();
+            request.SessionToken.UsrId = _syvirixAddonRibbon.userID;
+            request.SessionToken.DeviceId = _syvirixAddonRibbon.deviceID;
+            request.SessionToken.SessionShortToken = _syvirixAddonRibbon.sessionShortToken;
+            request.ServiceName = _financialType.ToLower();
+            request.Condition = _condition;
+            try
+            {
+                var response = await grpcCall.GetMonthlyActivity(request);
+                if (response.Error.ErrorCode == 0)
+                {
+                    _syvirixAddonRibbon.syvirixUserSettings.CreditAmount = response.CurrentCreditAmount;
+                    SettingsManager.Save(_syvirixAddonRibbon.syvirixUserSettings);
+                    await _syvirixAddonRibbon.LoadCofigWithoutRenew();
+                    var colData = ConvertMonthlyActivityResponsesToColumns(response.Lstmonthlyactivityresponse);
+                    var excl = new ExcelHelper.ExcelSheet();
+                    excl.NewSheet(sheetName, colData);
+                    CloseForm();
+                }
+                else
+                {
+                    log.Error(response.Error.ErrorMessage);
+
+                    MessageBox.Show(response.Error.ErrorMessage ?? "", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    if (response.Error.ErrorCode == 1000) Close();
+                }
+
+            }
+            catch (Exception ex)
+            {
+                ErrorHelper.HandleException(ex, "خطایی رخ داده است", "error on GetDataActivity");
             }
         }
         /// <summary>
@@ -625,6 +669,79 @@ namespace Syvirix.Excel.Addin
             {
 
                 log.Error("Error converting CompanyActionResponses to columns", ex);
+            }
+
+            return columns;
+        }
+        /// <summary>
+        /// Turns each monthly-activity response into one sheet row, every field from the response.
+        /// </summary>
+        private List<ExcelHelper.ColumnDataBase> ConvertMonthlyActivityResponsesToColumns(Google.Protobuf.Collections.RepeatedField<global::Syvirix.ExcelAPI.ProtoBuffer.MonthlyActivityResponse> responses)
+        {
+            List<ExcelHelper.ColumnDataBase> columns = new List<ExcelHelper.ColumnDataBase>();
+            try
+            {
+                if (responses == null || responses.Count == 0)
+                    return columns;
+
+                int count = responses.Count;
+
+                long[] comIds = new long[count];
+                string[] comTitles = new string[count];
+                string[] symbols = new string[count];
+                string[] indTitles = new string[count];
+                string[] floTitles = new string[count];
+                long[] years = new long[count];
+                long[] months = new long[count];
+                string[] categoryTitles = new string[count];
+                string[] productTitles = new string[count];
+                string[] units = new string[count];
+                double[] produceAmounts = new double[count];
+                double[] saleAmounts = new double[count];
+                double[] saleRates = new double[count];
+                double[] saleValues = new double[count];
+                string[] publishDtPersians = new string[count];
+
+                for (int i = 0; i < count; i++)
+                {
+                    var response = responses[i];
+
+                    comIds[i] = response.ComId;
+                    comTitles[i] = response.ComFullTitle;
+                    symbols[i] = response.ComBourseSymbol;
+                    indTitles[i] = response.IndTitle;
+                    floTitles[i] = response.FloTitle;
+                    years[i] = response.ActivityYear;
+                    months[i] = response.ActivityMonth;
+                    categoryTitles[i] = response.ProductCategoryTitle;
+                    productTitles[i] = response.ProductTitle;
+                    units[i] = response.ProductUnit;
+                    produceAmounts[i] = response.ProductProduceAmount;
+                    saleAmounts[i] = response.ProductSaleAmount;
+                    saleRates[i] = response.ProductSaleRate;
+                    saleValues[i] = response.ProductSaleValue;
+                    publishDtPersians[i] = response.PublishDatePersian;
+                }
+
+                columns.Add(new ExcelHelper.ColumnData<long> { ColumnName = "شناسه شرکت", Type = ExcelHelper.ColumnDataBase.ColumnType.Integer, Data = comIds });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "نام شرکت", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = comTitles });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "نماد", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = symbols });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "صنعت", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = indTitles });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "طبقه", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = floTitles });
+                columns.Add(new ExcelHelper.ColumnData<long> { ColumnName = "سال", Type = ExcelHelper.ColumnDataBase.ColumnType.Integer, Data = years });
+                columns.Add(new ExcelHelper.ColumnData<long> { ColumnName = "ماه", Type = ExcelHelper.ColumnDataBase.ColumnType.Integer, Data = months });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "گروه محصول", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = categoryTitles });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "محصول", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = productTitles });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "واحد", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = units });
+                columns.Add(new ExcelHelper.ColumnData<double> { ColumnName = "مقدار تولید", Type = ExcelHelper.ColumnDataBase.ColumnType.Double, Data = produceAmounts });
+                columns.Add(new ExcelHelper.ColumnData<double> { ColumnName = "مقدار فروش", Type = ExcelHelper.ColumnDataBase.ColumnType.Double, Data = saleAmounts });
+                columns.Add(new ExcelHelper.ColumnData<double> { ColumnName = "نرخ فروش", Type = ExcelHelper.ColumnDataBase.ColumnType.Double, Data = saleRates });
+                columns.Add(new ExcelHelper.ColumnData<double> { ColumnName = "مبلغ فروش", Type = ExcelHelper.ColumnDataBase.ColumnType.Double, Data = saleValues });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "تاریخ انتشار (شمسی)", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = publishDtPersians });
+            }
+            catch (Exception ex)
+            {
+                log.Error("Error converting MonthlyActivityResponses to columns", ex);
             }
 
             return columns;

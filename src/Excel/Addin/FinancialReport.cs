@@ -5,8 +5,7 @@ using DevExpress.XtraTreeList;
 using Microsoft.Office.Tools.Excel;
 using Newtonsoft.Json;
 using Syvirix.Excel.Addin.BaseInfo;
-using Syvirix.Excel.Addin.BaseInfo.Companies;
-using Syvirix.Excel.Addin.BaseInfo.FinancialItems;
+using static Syvirix.Excel.Addin.BaseInfo.FinancialItems;
 using Syvirix.Excel.Addin.DTOs.FinancialDTO;
 using Syvirix.Excel.Addin.Helper;
 using Syvirix.Excel.Addin.Service;
@@ -27,6 +26,7 @@ namespace Syvirix.Excel.Addin
         private string filterIndustry = "";
         private List<financialItemClass> finnacialItemsList;
         private GrpcCall grpcCall;
+        private SyvirixAddonRibbon1 _syvirixAddonRibbon;
        
         public List<CompanyDTO> companies;
         public List<FinancialItemDTO> balanceSheet;

@@ -22,6 +22,7 @@ namespace Syvirix.Excel.Addin
         private const int TOTALTIME = 240;
         private static readonly ILog log = LogManager.GetLogger(typeof(MobileNumberConfirm));
         private GrpcCall grpcCall;
+        private SyvirixAddonRibbon1 _syvirixRibbon;
         private CaptchaResponse captchaResponse;
         private int timeRemain;
         private SendSMSVerificationResponse sendSMSVerificationResponse;

@@ -34,6 +34,7 @@ namespace Syvirix.Excel.Addin
         private string filterIndustry = "";
 
         Service.GrpcCall grpcCall;
+        private SyvirixAddonRibbon1 _syvirixAddonRibbon;
 
         public List<CompanyDTO> companies = new List<CompanyDTO>();
         public List<FinancialItemDTO> balanceSheet = new List<FinancialItemDTO>();
@@ -442,6 +443,7 @@ namespace Syvirix.Excel.Addin
                 Units = units,
                 SelectedPeriodTypes = selectedPeriodTypes
             });
+            new Export(_syvirixAddonRibbon, s, selectedPeriodTypes[0]) { parentForm = this }.Show();
         }
 
 
@@ -801,15 +803,6 @@ List<DTOs.FinancialDTO.MonthlyActivityTreeDTO> roots,
             }
         }
 
-        public class MonthlyActivityTreeDTO
-        {
-            public string Title { get; set; }
-            public int Id { get; set; }
-            public int OrderId { get; set; }
-            public string TAG { get; set; }
-            public string Des { get; set; }
-            public List<MonthlyActivityTreeDTO> Children { get; set; }
-        }
         /// <summary>
         /// Flat row bound to the TreeList. BindTreeList names TreeID, ParentTreeID and ItemTitle by
         /// string, so renaming them breaks the binding.

@@ -119,8 +119,8 @@ namespace Syvirix.Excel.Addin
         private async Task ReadBaseInfoAsync(bool isForce)
         {
             // These three are rebuilt on every call, even when the read below is skipped.
-            financialItems = new FinancialItems(this);
-            companies = new Companies(this);
+            financialItems = new BaseInfo.FinancialItems(this);
+            companies = new BaseInfo.Companies(this);
             monthlyActivities = new MonthlyActivities(this);
             if (syvirixUserSettings.SyvirixBaseInfoHash == null)
                 syvirixUserSettings.SyvirixBaseInfoHash = new SyvirixHash();

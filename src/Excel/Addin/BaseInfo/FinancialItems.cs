@@ -27,6 +27,7 @@ namespace Syvirix.Excel.Addin.BaseInfo
         }
 
         private readonly GrpcCall _grpcCall;
+        private readonly SyvirixAddonRibbon1 _syvirixAddonRibbon;
         private Dictionary<int, List<FinancialItemDTO>> _all;
 
         private List<FinancialItemDTO> _balanceSheet;

@@ -34,6 +34,7 @@ namespace Syvirix.Excel.Addin.BaseInfo
 	        Investment = 1000002
         }
         private readonly GrpcCall _grpcCall;
+        private readonly SyvirixAddonRibbon1 _syvirixAddonRibbon;
         Dictionary<int, List<MonthlyActivityTreeDTO>> _all;
         List<MonthlyActivityTreeDTO> _manufacturing;
         List<MonthlyActivityTreeDTO> _services;

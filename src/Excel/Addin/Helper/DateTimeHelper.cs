@@ -7,7 +7,7 @@ namespace Syvirix.Excel.Addin.Helper;
 public static class DateTimeHelper
 {
     static PersianCalendar persianCalendar = new PersianCalendar();
-    public static string ConvertToPersianDate(DateTime gregorianDate)
+    public static string ConvertToPersianDate(this DateTime gregorianDate)
     {
         // The date is converted as given, without time zone adjustment, so pass a local time if a
         // local date is wanted.
@@ -18,7 +18,7 @@ public static class DateTimeHelper
         // Month and day are zero-padded and the year is not, e.g. "1403-01-05".
         return $"{year}-{month:D2}-{day:D2}";
     }
-    public static DateTime ConvertTimestampToDateTime(Timestamp timestamp)
+    public static DateTime ConvertTimestampToDateTime(this Timestamp timestamp)
     {
         // Converts Timestamp into DateTime (UTC kind).
         return timestamp.ToDateTime();

@@ -197,6 +197,11 @@ namespace Syvirix.Excel.Addin.Service
             try { return FinancialClient().GetCompanyAction(request, Timeout()); }
             catch (Exception ex) { ErrorHelper.HandleExceptionWithoutShowMessage(ex, "error on GetCompanyAction"); return null; }
         }
+        public async Task<MonthlyActivityResponseResponses> GetMonthlyActivity(MonthlyActivityRequest request)
+        {
+            try { return FinancialClient().GetMonthlyActivity(request, Timeout()); }
+            catch (Exception ex) { ErrorHelper.HandleExceptionWithoutShowMessage(ex, "error on GetMonthlyActivity"); return null; }
+        }
         /// <summary>
         /// Tax and password-key failures show a message to the user, like the sign-up calls.
         /// </summary>

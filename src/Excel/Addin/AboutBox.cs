@@ -1,0 +1,40 @@
+using System.Reflection;
+using System.Windows.Forms;
+
+namespace Syvirix.Excel.Addin
+{
+    /// <summary>
+    /// The About box, filled from the add-in assembly's attributes.
+    /// </summary>
+    public partial class AboutBox : Form
+    {
+        private static readonly Assembly assembly = typeof(AboutBox).Assembly;
+
+        public AboutBox()
+        {
+            InitializeComponent();
+            this.Text = $"درباره {AssemblyTitle}";
+            this.labelProductName.Text = AssemblyProduct;
+            this.labelVersion.Text = $"نسخه {AssemblyVersion}";
+            this.labelCopyright.Text = AssemblyCopyright;
+            this.labelCompanyName.Text = AssemblyCompany;
+            this.textBoxDescription.Text = AssemblyDescription;
+        }
+
+        #region Assembly Attribute Accessors
+
+        public string AssemblyTitle => assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? assembly.GetName().Name;
+
+        public string AssemblyVersion => assembly.GetName().Version.ToString();
+
+        public string AssemblyDescription => assembly.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description ?? "";
+
+        public string AssemblyProduct => assembly.GetCustomAttribute<AssemblyProductAttribute>()?.Product ?? "";
+
+        public string AssemblyCopyright => assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright ?? "";
+
+        public string AssemblyCompany => assembly.GetCustomAttribute<AssemblyCompanyAttribute>()?.Company ?? "";
+
+        #endregion
+    }
+}
