@@ -8,7 +8,7 @@ runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tool
 # The add-in keeps its settings, logs and caches under the roaming folder: give the tests their own.
 export XDG_CONFIG_HOME="$(mktemp -d)"
 set +e
-xvfb-run -a mono "$runner" tests/bin/Debug/net48/Syvirix.Tests.dll -noshadow -parallel none -xml r.xml
+xvfb-run -a mono "$runner" tests/bin/Debug/net48/Syvirix.Tests.dll -noshadow -parallel none -xml r.xml "$@"
 rc=$?
 set -e
 passed=$(grep -o '<assembly [^>]*' r.xml | sed -n 's/.* passed="\([0-9]*\)".*/\1/p')

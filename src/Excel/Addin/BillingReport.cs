@@ -41,8 +41,8 @@ namespace Syvirix.Excel.Addin
         }
 
         /// <summary>
-        /// The to date counts as a whole day: the request ends at the next local midnight. On
-        /// success the records go to a new sheet and the form closes; on failure it stays open.
+        /// Both dates are sent as local midnights and count as whole days. On success the records
+        /// go to a new sheet and the form closes; on failure it stays open.
         /// </summary>
         public async Task GetBillingAsync()
         {
@@ -52,7 +52,7 @@ namespace Syvirix.Excel.Addin
                 {
                     SessionToken = new SessionToken { UsrId = _syvirixAddonRibbon.userID, DeviceId = _syvirixAddonRibbon.deviceID, SessionShortToken = _syvirixAddonRibbon.sessionShortToken },
                     FromDate = Timestamp.FromDateTime(dtFrom.Value.Date.ToUniversalTime()),
-                    ToDate = Timestamp.FromDateTime(dtTo.Value.Date.AddDays(1).ToUniversalTime()),
+                    ToDate = Timestamp.FromDateTime(dtTo.Value.Date.ToUniversalTime()),
                     IsConsumption = chkConsumption.Checked,
                     IsRecharge = chkRecharge.Checked
                 };
