@@ -94,12 +94,14 @@ namespace Syvirix.Tests
         static void CloseAll()
         {
             foreach (var form in Application.OpenForms.Cast<Form>().Reverse().ToList()) form.Close();
+            // Only this test's forms: the next test may already have opened its own when the timer ticks.
+            var ended = Seen.Concat(Application.OpenForms.Cast<Form>()).ToList();
+            Seen.Clear();
             var later = new System.Windows.Forms.Timer { Interval = 200 };
             later.Tick += (s, e) =>
             {
                 later.Dispose();
-                foreach (var form in Seen.Concat(Application.OpenForms.Cast<Form>()).ToList()) form.Dispose();
-                Seen.Clear();
+                foreach (var form in ended) form.Dispose();
             };
             later.Start();
         }
