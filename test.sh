@@ -7,6 +7,7 @@ dotnet build Syvirix.sln -nologo -v q -clp:ErrorsOnly
 runner="${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe"
 # The add-in keeps its settings, logs and caches under the roaming folder: give the tests their own.
 export XDG_CONFIG_HOME="$(mktemp -d)"
+trap 'rm -rf "$XDG_CONFIG_HOME"' EXIT
 set +e
 xvfb-run -a mono "$runner" tests/bin/Debug/net48/Syvirix.Tests.dll -noshadow -parallel none -xml r.xml "$@"
 rc=$?

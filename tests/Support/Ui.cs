@@ -19,10 +19,13 @@ namespace Syvirix.Tests
         static readonly Lazy<SynchronizationContext> Context = new Lazy<SynchronizationContext>(() =>
         {
             SynchronizationContext context = null;
+            Exception failed = null;
             var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
-                using (var control = new Control()) control.CreateControl();
+                // Without a display this throws: the tests then fail at once instead of waiting forever.
+                try { using (var control = new Control()) control.CreateControl(); }
+                catch (Exception e) { failed = e; ready.Set(); return; }
                 context = new WindowsFormsSynchronizationContext();
                 SynchronizationContext.SetSynchronizationContext(context);
                 // Mono's finalizer of a closed, undisposed dialog can throw and end the process, so
@@ -36,6 +39,7 @@ namespace Syvirix.Tests
             thread.SetApartmentState(ApartmentState.STA);
             thread.Start();
             ready.Wait();
+            if (failed != null) throw new InvalidOperationException("The UI thread could not start", failed);
             return context;
         });
 
