@@ -2,10 +2,7 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using Syvirix.Excel.Addin;
-using Syvirix.Excel.Addin.DTOs.FinancialDTO;
 using Xunit;
 using ExcelApp = Microsoft.Office.Interop.Excel.Application;
 
@@ -33,8 +30,7 @@ namespace Syvirix.Tests
             var excel = new ExcelApp();
             var (form, ribbon) = await Open(excel, 1000);
             AddIn.Field<RadioButton>(form, radio).Checked = true;
-            var view = (GridView)AddIn.Field<GridControl>(form, "dataGrid").MainView;
-            view.SelectRow(Enumerable.Range(0, view.RowCount).First(h => ((CompanyDTO)view.GetRow(h)).Id == company));
+            AddIn.TickCompany(form, company);
             AddIn.Field<NumericUpDown>(form, "startYear").Value = 1402;
             AddIn.Field<NumericUpDown>(form, "endYear").Value = 1403;
             Ui.Later(() => AddIn.Click(form, "button1"));

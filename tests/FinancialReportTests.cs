@@ -43,7 +43,6 @@ namespace Syvirix.Tests
         static T Field<T>(object owner, string name) => AddIn.Field<T>(owner, name);
         static GridView Grid(FinancialReport form) => (GridView)AddIn.Field<GridControl>(form, "dataGrid").MainView;
         static long[] Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(h => ((CompanyDTO)view.GetRow(h)).Id).ToArray();
-        static void Tick(GridView view, long company) => view.SelectRow(System.Array.IndexOf(Rows(view), company));
 
         static TreeListNode Node(TreeList tree, string title) => tree.Nodes.SelectMany(n => new[] { n }.Concat(n.Nodes))
             .First(n => ((FinancialReport.FinancialTreeNode)tree.GetDataRecordByNode(n)).Title == title);
@@ -64,7 +63,7 @@ namespace Syvirix.Tests
             var excel = new ExcelApp();
             excel.Workbooks.Add().Worksheets[1].Name = "Syvirix";
             var (ribbon, form) = await Open(excel, 1000);
-            Tick(Grid(form), 1002);
+            AddIn.TickCompany(form, 1002);
             var tree = Field<TreeList>(form, "treeBalanceSheet");
             tree.UncheckAll();
             tree.SetNodeCheckState(Node(tree, "موجودی نقد"), true);
@@ -98,7 +97,7 @@ namespace Syvirix.Tests
             Ui.Later(() => AddIn.Click(form, "button1"));
             Assert.Equal("حتما باید شرکت انتخاب گردد", await Ui.Message());
 
-            Tick(Grid(form), 1001);
+            AddIn.TickCompany(form, 1001);
             Field<CheckBox>(form, "checkBox6").Checked = false;
             Ui.Later(() => AddIn.Click(form, "button1"));
             Assert.Equal("حتما باید اقلام صورت مالی انتخاب گردد", await Ui.Message());
@@ -130,7 +129,7 @@ namespace Syvirix.Tests
         public void RequestHoldsTheTickedItemsWithoutGroupHeadersAndTheYearsAndPeriods() => Ui.Run(async () =>
         {
             var (_, form) = await Open(new ExcelApp(), 100);
-            Tick(Grid(form), 1001);
+            AddIn.TickCompany(form, 1001);
             var tree = Field<TreeList>(form, "treeBalanceSheet");
             tree.SetNodeCheckState(Node(tree, "دارایی های جاری"), false);
             Field<NumericUpDown>(form, "startYear").Value = 1401;
@@ -152,7 +151,7 @@ namespace Syvirix.Tests
             {
                 var form = await Report(ribbon, button);
                 Assert.Equal(new[] { tree }, new[] { "treeBalanceSheet", "treeIncome", "treeCashFlow", "treeNotes" }.Where(t => Field<TreeList>(form, t).Visible));
-                Tick(Grid(form), 1002);
+                AddIn.TickCompany(form, 1002);
                 var export = await Export(form);
                 Assert.Equal(type, AddIn.Field<string>(export, "_financialType"));
                 Assert.Equal(Enumerable.Range(first, count).Select(i => (long)i), Condition(export)["finnacialItemIdList"].Values<long>().Where(id => id < 100000));
@@ -167,7 +166,7 @@ namespace Syvirix.Tests
         {
             var excel = new ExcelApp();
             var (ribbon, form) = await Open(excel, 10);
-            Tick(Grid(form), 1001);
+            AddIn.TickCompany(form, 1001);
             var export = await Export(form);
             Ui.Later(() => AddIn.Click(export, "button1"));
             Assert.Equal("اعتبار کافی نیست", await Ui.Message());

@@ -2,13 +2,10 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
 using Newtonsoft.Json.Linq;
 using Syvirix.Excel.Addin;
-using Syvirix.Excel.Addin.DTOs.FinancialDTO;
 using Xunit;
 using ExcelApp = Microsoft.Office.Interop.Excel.Application;
 
@@ -30,12 +27,6 @@ namespace Syvirix.Tests
             return await Ui.WaitFor<MonthlyActivity>();
         }
 
-        static void PickCompany(Form form, long id)
-        {
-            var view = (GridView)AddIn.Field<GridControl>(form, "dataGrid").MainView;
-            view.SelectRow(Enumerable.Range(0, view.RowCount).First(h => ((CompanyDTO)view.GetRow(h)).Id == id));
-        }
-
         static TreeList Tree(Form form) => AddIn.Field<TreeList>(form, "treeMonthlyActivity");
 
         static IEnumerable<TreeListNode> All(IEnumerable<TreeListNode> nodes) => nodes.SelectMany(n => new[] { n }.Concat(All(n.Nodes)));
@@ -50,7 +41,7 @@ namespace Syvirix.Tests
         {
             var excel = new ExcelApp();
             var form = await Open(excel, 1000);
-            PickCompany(form, 1001);
+            AddIn.TickCompany(form, 1001);
             Tick(form, "فروش داخلی");
             AddIn.Field<NumericUpDown>(form, "startYear").Value = 1403;
             AddIn.Field<NumericUpDown>(form, "endYear").Value = 1403;
@@ -94,7 +85,7 @@ namespace Syvirix.Tests
         public void OnlyTheCheckedLeavesOfTheLastTickedGroupAreSent() => Ui.Run(async () =>
         {
             var form = await Open();
-            PickCompany(form, 1002);
+            AddIn.TickCompany(form, 1002);
             Tick(form, "فروش داخلی");
             Tick(form, "فروش صادراتی");
             Tick(form, "شمش فولادی", false);
@@ -112,7 +103,7 @@ namespace Syvirix.Tests
             Ui.Later(() => AddIn.Click(form, "button1"));
             Assert.Equal("حتما باید شرکت انتخاب گردد", await Ui.Message());
 
-            PickCompany(form, 1001);
+            AddIn.TickCompany(form, 1001);
             Ui.Later(() => AddIn.Click(form, "button1"));
             Assert.Equal("حتما باید اقلام گزارش ماهیانه انتخاب گردد", await Ui.Message());
             Assert.Empty(Application.OpenForms.OfType<Export>());

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
@@ -55,6 +56,13 @@ namespace Syvirix.Tests
             (T)owner.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetValue(owner);
 
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
+
+        /// <summary>Ticks the row of a company in a report form's company grid, as a user does.</summary>
+        public static void TickCompany(Form form, long companyId)
+        {
+            var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(form, "dataGrid").MainView;
+            view.SelectRow(Enumerable.Range(0, view.RowCount).First(h => ((Syvirix.Excel.Addin.DTOs.FinancialDTO.CompanyDTO)view.GetRow(h)).Id == companyId));
+        }
 
         /// <summary>Empties the roaming folder (settings, log, cached base info), as on a new machine.</summary>
         public static void ResetRoaming()
