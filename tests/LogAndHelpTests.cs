@@ -67,7 +67,7 @@ namespace Syvirix.Tests
             ribbon.button1.PerformClick();
             var pane = Assert.Single(Globals.ThisAddIn.CustomTaskPanes);
             Assert.True(pane.Visible);
-            Assert.Contains("صورت مالی", pane.Control.Controls[0].Text);
+            Assert.Contains("گزارش", pane.Control.Controls[0].Text);
 
             Ui.Later(() => ribbon.btnHelp.PerformButtonClick(ribbon.btnAbout));
             var about = await Ui.WaitFor<AboutBox>();

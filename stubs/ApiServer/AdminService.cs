@@ -31,15 +31,15 @@ public sealed class AdminService : Admin.AdminBase
         return t => t.Date >= a && t.Date <= b;
     }
 
-    static (int Id, string Title, string Rpc) Service(string name) => name switch
+    static string Service(string name) => name switch
     {
-        "balancesheet" => (1, "ترازنامه", "GetFinancialStatement"),
-        "income" => (2, "صورت سود و زیان", "GetFinancialStatement"),
-        "cashflow" => (3, "صورت جریان های نقدی", "GetFinancialStatement"),
-        "note" or "notes" or "performance" => (4, "یادداشت ها", "GetFinancialStatement"),
-        "dividend" or "dividened" => (5, "سود نقدی", "GetCompanyAction"),
-        "investment" => (6, "افزایش سرمایه", "GetCompanyAction"),
-        _ => (7, "گزارش ماهانه", "GetMonthlyActivity")
+        "balancesheet" => "ترازنامه",
+        "income" => "صورت سود و زیان",
+        "cashflow" => "صورت جریان های نقدی",
+        "note" or "notes" or "performance" => "یادداشت ها",
+        "dividend" or "dividened" => "سود نقدی",
+        "investment" => "افزایش سرمایه",
+        _ => "گزارش ماهانه"
     };
 
     public override Task<UserListResponse> GetUsersList(UserListRequest r, ServerCallContext context)
@@ -53,7 +53,7 @@ public sealed class AdminService : Admin.AdminBase
                 {
                     UsrId = u.Id, UsrFirstName = u.First, UsrLastName = u.Last, UrsMobileNumber = u.Mobile, UsrGender = u.Gender,
                     UrsRegistrationDate = Ts(u.Registered), UsrIsAdmin = u.IsAdmin, UsrIsActive = u.IsActive,
-                    UsrTag = "", UsrDesc = u.IsAdmin ? "مدیر" : "کاربر"
+                    UsrDesc = u.IsAdmin ? "مدیر" : "کاربر"
                 }));
             }
         return Task.FromResult(answer);
@@ -73,9 +73,7 @@ public sealed class AdminService : Admin.AdminBase
                     answer.UsersCreditConsumption.Add(new UserCreditConsumption
                     {
                         CrdCId = c.Id, UsrId = u.Id, UsrFirstName = u.First, UsrLastName = u.Last, UrsMobileNumber = u.Mobile,
-                        UsrGender = u.Gender, UrsRegistrationDate = Ts(u.Registered), CrdCsId = Service(c.Service).Id,
-                        CrdCsName = c.Service, CrdCsFName = Service(c.Service).Title, DevId = c.DeviceId, DevName = d?.Name ?? "",
-                        CrdCAmount = c.Amount, CrdCDate = Ts(c.Date), CrdCApiUrl = "/financial.Financial/" + Service(c.Service).Rpc,
+                        CrdCsFName = Service(c.Service), DevName = d?.Name ?? "", CrdCAmount = c.Amount, CrdCDate = Ts(c.Date),
                         CrdCCount = c.Count, CrdCPrice = c.Price.ToString(), CrdCDes = c.Description
                     });
                 }
@@ -96,19 +94,10 @@ public sealed class AdminService : Admin.AdminBase
                     var x = new UserCreditRecharge
                     {
                         CrdRId = c.Id, UsrId = u.Id, UsrFirstName = u.First, UsrLastName = u.Last, UrsMobileNumber = u.Mobile,
-                        UsrGender = u.Gender, UrsRegistrationDate = Ts(u.Registered), RcrTId = c.Kind,
-                        CrdRAmount = c.Amount, CrdRRatio = "1", CrdRPrice = c.Amount, CrdRDiscount = "0", CrdRDate = Ts(c.Date),
-                        CrdRDesc = c.Description, PayDateTime = Ts(c.Date)
+                        CrdRAmount = c.Amount, CrdRPrice = c.Amount, CrdRDiscount = "0", CrdRDate = Ts(c.Date), CrdRDesc = c.Description
                     };
-                    if (c.DeviceId != 0) x.DevId = c.DeviceId;
-                    if (c.PayRef != null)
-                    {
-                        x.PayId = c.Id;
-                        x.PayAmount = c.Amount;
-                        x.PayIsCanceled = false;
-                        x.PayRefId = c.PayRef;
-                        x.PayResCode = "0";
-                    }
+                    if (c.DeviceId != 0) x.DevName = store.State.Devices.FirstOrDefault(d => d.Id == c.DeviceId)?.Name ?? "";
+                    if (c.PayRef != null) x.PayRefId = c.PayRef;
                     answer.UsersCreditRecharge.Add(x);
                 }
             }
@@ -120,7 +109,7 @@ public sealed class AdminService : Admin.AdminBase
     {
         var answer = new AllCreditListResponse
         {
-            Error = Refused(r.UsrId, r.DeviceId, r.MobileNumber, r.Token) ?? Errors.Ok, FromDate = r.FromDate, ToDate = r.ToDate
+            Error = Refused(r.UsrId, r.DeviceId, r.MobileNumber, r.Token) ?? Errors.Ok
         };
         if (answer.Error.ErrorCode == 0)
             lock (store.Sync)
@@ -128,7 +117,7 @@ public sealed class AdminService : Admin.AdminBase
                 var inRange = Between(r.FromDate, r.ToDate);
                 var records = store.State.Credits.Where(c => inRange(c.Date)).ToList();
                 answer.CreditSummary.AddRange(records.Where(c => !c.IsRecharge).GroupBy(c => c.Service).OrderBy(g => g.Key)
-                    .Select(g => new CreditSummary { Title = Service(g.Key).Title, Amount = g.Sum(c => c.Amount), TypeId = 1, TypeTitle = "اعتبار مصرف شده" }));
+                    .Select(g => new CreditSummary { Title = Service(g.Key), Amount = g.Sum(c => c.Amount), TypeId = 1, TypeTitle = "اعتبار مصرف شده" }));
                 answer.CreditSummary.AddRange(records.Where(c => c.IsRecharge).GroupBy(c => c.Kind).OrderBy(g => g.Key)
                     .Select(g => new CreditSummary { Title = g.Key == 1 ? "پرداخت اینترنتی" : "اعتبار هدیه", Amount = g.Sum(c => c.Amount), TypeId = 2, TypeTitle = "اعتبار افزوده" }));
                 answer.CreditSummary.Add(new CreditSummary

@@ -68,9 +68,6 @@ public sealed class FinancialService : Financial.FinancialBase
     public override Task<EstimateResponse> GetFinancialStatementEstimate(EstimateRequest request, ServerCallContext context) =>
         Task.FromResult(Estimate(request.SessionToken, request.ServiceName, request.Condition));
 
-    public override Task<EstimateResponse> GetMonthlyActivityEstimate(EstimateRequest request, ServerCallContext context) =>
-        Task.FromResult(Estimate(request.SessionToken, request.ServiceName, request.Condition));
-
     // Checks the session and the kind of request, selects the rows, deducts their price
     // (error 1000 when the credit is short) and returns them with the new credit.
     List<T> Fetch<T>(SessionToken token, string service, string condition, string kind, Func<Query, List<T>> select,
@@ -137,36 +134,5 @@ public sealed class FinancialService : Financial.FinancialBase
             answer.Lstcompanies.AddRange(CompaniesOf(rows.Select(r => r.ComId)));
         }
         return Task.FromResult(answer);
-    }
-
-    // Count and price of the statements a FinancialRequest names: its companies, the flagged
-    // statement types, the items in BalSiid (all when empty), PerTId and FisYId (a Persian year)
-    // when set. The credit is that of the session SessionId names, if any.
-    public override Task<FinancialResponseEstimateFinal> GetFinancialEstimate(FinancialRequest request, ServerCallContext context)
-    {
-        var types = new[] { request.IsBalancesheet, request.IsIncome, request.IsCashflow, request.IsPerformance };
-        long count = 0;
-        for (int t = 0; t < 4; t++)
-        {
-            if (!types[t]) continue;
-            var q = new Query { Kind = "statement", Statement = t + 1 };
-            q.Coms.UnionWith(request.ComId);
-            q.Items.UnionWith(request.BalSiid);
-            if (request.PerTId > 0) q.Periods.Add(request.PerTId);
-            if (request.FisYId > 1300) q.Years.Add(request.FisYId);
-            count += Data.Statement(q).Count;
-        }
-        long credit = 0;
-        lock (store.Sync)
-        {
-            var s = store.State.Sessions.FirstOrDefault(x => x.Id == request.SessionId && request.SessionId != 0);
-            if (s != null) credit = store.UserById(s.UserId).Credit;
-        }
-        long price = Data.PricePerRecord;
-        return Task.FromResult(new FinancialResponseEstimateFinal
-        {
-            TotalRecord = count, PricePerUse = price, LastCreditAmount = credit, UsedCreditAmount = count * price,
-            FinalCreditAmount = credit - count * price, SessionId = request.SessionId
-        });
     }
 }

@@ -2,7 +2,7 @@
 // project: only the members the add-in calls, drawn by a framework DataGridView in virtual mode. Rows
 // are ticked in a check-box column (its header ticks or clears all shown rows); ActiveFilterString
 // really filters the shown rows, and row handles are positions among them. Test hooks: SelectRow,
-// UnselectRow, RowCount.
+// RowCount.
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -152,7 +152,6 @@ namespace DevExpress.XtraGrid.Views.Grid
 
         /// <summary>Test hook: ticks a shown row, as a click in its check box does.</summary>
         public void SelectRow(int rowHandle) => Tick(rowHandle, true);
-        public void UnselectRow(int rowHandle) => Tick(rowHandle, false);
 
         public override string ActiveFilterString
         {

@@ -60,7 +60,6 @@ namespace Microsoft.Office.Tools
             this.title = title;
         }
 
-        public event EventHandler VisibleChanged;
         public UserControl Control { get; }
         public string Title { get => title; set { title = value; owner.OnChanged(); } }
         public int Width { get => width; set { width = value; owner.OnChanged(); } }
@@ -72,7 +71,6 @@ namespace Microsoft.Office.Tools
             {
                 if (visible == value) return;
                 visible = value;
-                VisibleChanged?.Invoke(this, EventArgs.Empty);
                 owner.OnChanged();
             }
         }

@@ -1,7 +1,7 @@
 // Stand-in for the rest of VSTO's AddInBase (Microsoft.Office.Tools), written for this project: the
 // constructor and start-up steps a VSTO ThisAddIn.Designer.cs overrides (Initialize,
 // FinishInitialization, OnStartup, OnShutdown, GetHostItem), plus the hooks a host calls to run them
-// as Excel does (Start, Stop).
+// as Excel does (StartWithRibbons, Stop).
 using System;
 using Microsoft.Office.Tools.Excel;
 
@@ -29,13 +29,6 @@ namespace Microsoft.Office.Tools
 
         /// <summary>The host object (e.g. Excel's Application) from the host's service provider; a new one when it has none.</summary>
         protected T GetHostItem<T>(Type type, string cookie) => (T)(serviceProvider?.GetService(type) ?? Activator.CreateInstance(type));
-
-        /// <summary>Host hook: runs Initialize then FinishInitialization, as Excel does once the add-in is loaded.</summary>
-        public void Start()
-        {
-            Initialize();
-            FinishInitialization();
-        }
 
         /// <summary>Host hook: Excel's load with the ribbons: Initialize, the ribbons (CreateRibbonObjects), then
         /// FinishInitialization (Startup); the host raises each ribbon's Load once it shows the ribbon.</summary>

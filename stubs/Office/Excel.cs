@@ -32,7 +32,6 @@ namespace Microsoft.Office.Interop.Excel
         internal Workbooks(Application application) => this.application = application;
 
         public int Count => list.Count;
-        public Workbook this[int index] => list[index - 1];
 
         /// <summary>A new workbook with one sheet; it becomes the active workbook.</summary>
         public Workbook Add(object Template = null)
@@ -74,10 +73,8 @@ namespace Microsoft.Office.Interop.Excel
 
         public int Count => List.Count;
 
-        /// <summary>A sheet by its 1-based position or by its name.</summary>
-        public dynamic this[object Index] => Index is string name
-            ? List.First(s => string.Equals(s.Name, name, StringComparison.OrdinalIgnoreCase))
-            : List[Convert.ToInt32(Index) - 1];
+        /// <summary>A sheet by its 1-based position.</summary>
+        public dynamic this[int Index] => List[Index - 1];
 
         /// <summary>A new sheet after After, or before Before, or else before the active sheet; it becomes active.</summary>
         public object Add(object Before = null, object After = null, object Count = null, object Type = null)
@@ -202,7 +199,6 @@ namespace Microsoft.Office.Interop.Excel
         public Font Font { get; } = new Font();
         public string NumberFormat { get; set; } = "General";
         public object Value { get => value; set { this.value = value; sheet.OnChanged(); } }
-        public object Value2 { get => value is DateTime d ? d.ToOADate() : value; set => Value = value; }
 
         /// <summary>Setting it sizes the whole column, as in Excel.</summary>
         public double ColumnWidth

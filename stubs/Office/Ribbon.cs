@@ -3,7 +3,6 @@
 // ribbon (PropertyChanged, RibbonFactory.Ribbons) and to raise its events (PerformLoad, PerformClick,
 // PerformButtonClick).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
@@ -66,13 +65,11 @@ namespace Microsoft.Office.Tools.Ribbon
     }
 
     /// <summary>Base of a VSTO-style Globals.Ribbons: the ribbons built on one factory.</summary>
-    public class RibbonCollectionBase : IEnumerable<RibbonBase>
+    public class RibbonCollectionBase
     {
         readonly RibbonFactory factory;
         protected RibbonCollectionBase(RibbonFactory factory) => this.factory = factory;
         protected T GetRibbon<T>() where T : RibbonBase => factory.Ribbons.OfType<T>().FirstOrDefault();
-        public IEnumerator<RibbonBase> GetEnumerator() => factory.Ribbons.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     /// <summary>Tabs, groups and controls; PropertyChanged tells a host to redraw the control.</summary>

@@ -23,17 +23,53 @@ namespace Syvirix.Excel.Addin
 
         #region Assembly Attribute Accessors
 
-        public string AssemblyTitle => assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? assembly.GetName().Name;
+        public string AssemblyTitle
+        {
+            get
+            {
+                return assembly.GetCustomAttribute<AssemblyTitleAttribute>()?.Title ?? assembly.GetName().Name;
+            }
+        }
 
-        public string AssemblyVersion => assembly.GetName().Version.ToString();
+        public string AssemblyVersion
+        {
+            get
+            {
+                return assembly.GetName().Version.ToString();
+            }
+        }
 
-        public string AssemblyDescription => assembly.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description ?? "";
+        public string AssemblyDescription
+        {
+            get
+            {
+                return assembly.GetCustomAttribute<AssemblyDescriptionAttribute>()?.Description ?? "";
+            }
+        }
 
-        public string AssemblyProduct => assembly.GetCustomAttribute<AssemblyProductAttribute>()?.Product ?? "";
+        public string AssemblyProduct
+        {
+            get
+            {
+                return assembly.GetCustomAttribute<AssemblyProductAttribute>()?.Product ?? "";
+            }
+        }
 
-        public string AssemblyCopyright => assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright ?? "";
+        public string AssemblyCopyright
+        {
+            get
+            {
+                return assembly.GetCustomAttribute<AssemblyCopyrightAttribute>()?.Copyright ?? "";
+            }
+        }
 
-        public string AssemblyCompany => assembly.GetCustomAttribute<AssemblyCompanyAttribute>()?.Company ?? "";
+        public string AssemblyCompany
+        {
+            get
+            {
+                return assembly.GetCustomAttribute<AssemblyCompanyAttribute>()?.Company ?? "";
+            }
+        }
 
         #endregion
     }

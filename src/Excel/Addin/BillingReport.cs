@@ -18,12 +18,13 @@ namespace Syvirix.Excel.Addin
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(BillingReport));
         private readonly SyvirixAddonRibbon1 _syvirixAddonRibbon;
-        private readonly GrpcCall grpcCall = new GrpcCall();
+        private GrpcCall grpcCall;
 
         public BillingReport(SyvirixAddonRibbon1 syvirixAddonRibbon)
         {
             InitializeComponent();
             _syvirixAddonRibbon = syvirixAddonRibbon;
+            grpcCall = new GrpcCall();
             dtFrom.Value = DateTime.Today.AddMonths(-1);
             dtTo.Value = DateTime.Today;
             Date_ValueChanged(this, EventArgs.Empty);

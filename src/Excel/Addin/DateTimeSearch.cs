@@ -27,12 +27,13 @@ namespace Syvirix.Excel.Addin
         };
         private readonly SyvirixAddonRibbon1 _syvirixAddonRibbon;
         private readonly string _reportKey;
-        private readonly GrpcCall grpcCall = new GrpcCall();
+        private GrpcCall grpcCall;
 
         public DateTimeSearch(SyvirixAddonRibbon1 syvirixAddonRibbon, string reportKey)
         {
             InitializeComponent();
             _syvirixAddonRibbon = syvirixAddonRibbon;
+            grpcCall = new GrpcCall();
             _reportKey = reportKey;
             Text = titles[reportKey];
             dtFrom.Value = DateTime.Today.AddMonths(-1);

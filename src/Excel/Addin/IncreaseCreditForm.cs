@@ -16,13 +16,14 @@ namespace Syvirix.Excel.Addin
     {
         private static readonly ILog log = LogManager.GetLogger(typeof(IncreaseCreditForm));
         private readonly SyvirixAddonRibbon1 _syvirixAddonRibbon;
-        private readonly GrpcCall grpcCall = new GrpcCall();
+        private GrpcCall grpcCall;
         private int taxPercent;
 
         public IncreaseCreditForm(SyvirixAddonRibbon1 syvirixAddonRibbon)
         {
             InitializeComponent();
             _syvirixAddonRibbon = syvirixAddonRibbon;
+            grpcCall = new GrpcCall();
             ShowCredit();
             numAmount_ValueChanged(this, EventArgs.Empty);
         }
@@ -55,8 +56,15 @@ namespace Syvirix.Excel.Addin
         public async Task LoadTaxAsync()
         {
             var response = await grpcCall.GetTax(new NoArg());
-            if (response == null) return;
-            if (response.Error.ErrorCode != 0) { ShowError(response.Error.ErrorMessage); return; }
+            if (response == null)
+            {
+                return;
+            }
+            if (response.Error.ErrorCode != 0)
+            {
+                ShowError(response.Error.ErrorMessage);
+                return;
+            }
             taxPercent = response.TaxPercent;
             numAmount_ValueChanged(this, EventArgs.Empty);
         }
@@ -82,8 +90,15 @@ namespace Syvirix.Excel.Addin
             try
             {
                 var response = await grpcCall.GetClientEncryptPassword(new ClientEncryptPasswordRequest { SessionToken = Session(), Amount = (long)numAmount.Value });
-                if (response == null) return;
-                if (response.Error.ErrorCode != 0) { ShowError(response.Error.ErrorMessage); return; }
+                if (response == null)
+                {
+                    return;
+                }
+                if (response.Error.ErrorCode != 0)
+                {
+                    ShowError(response.Error.ErrorMessage);
+                    return;
+                }
                 Process.Start(response.PaymentUrl);
             }
             catch (Exception ex)
@@ -105,7 +120,11 @@ namespace Syvirix.Excel.Addin
             try
             {
                 var response = await grpcCall.RefreshCredit(new RefreshCreditRequest { SessionToken = Session() });
-                if (response == null || response.Error.ErrorCode != 0) { ShowError(response?.Error.ErrorMessage); return; }
+                if (response == null || response.Error.ErrorCode != 0)
+                {
+                    ShowError(response?.Error.ErrorMessage);
+                    return;
+                }
                 _syvirixAddonRibbon.syvirixUserSettings.CreditAmount = response.CreditAmount;
                 SettingsManager.Save(_syvirixAddonRibbon.syvirixUserSettings);
                 await _syvirixAddonRibbon.LoadCofigWithoutRenew();

@@ -803,6 +803,15 @@ List<DTOs.FinancialDTO.MonthlyActivityTreeDTO> roots,
             }
         }
 
+        public class MonthlyActivityTreeDTO
+        {
+            public string Title { get; set; }
+            public int Id { get; set; }
+            public int OrderId { get; set; }
+            public string TAG { get; set; }
+            public string Des { get; set; }
+            public List<MonthlyActivityTreeDTO> Children { get; set; }
+        }
         /// <summary>
         /// Flat row bound to the TreeList. BindTreeList names TreeID, ParentTreeID and ItemTitle by
         /// string, so renaming them breaks the binding.

@@ -68,7 +68,8 @@ namespace Syvirix.Excel.Addin
                         Token = registerResponse.Token,
                         FirstName = registerRequest.FirstName,
                         LastName = registerRequest.LastName,
-                        Gender = registerRequest.Gender
+                        Gender = registerRequest.Gender,
+                        SyvirixBaseInfoHash = SettingsManager.Load().SyvirixBaseInfoHash
                     });
                     await _syvirixRibbon.SetSession(false);
                     this.Close();

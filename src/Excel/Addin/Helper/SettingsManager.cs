@@ -10,7 +10,13 @@ public static class SettingsManager
 {
     private static readonly object fileLock = new object();
 
-    private static string FilePath => Path.Combine(PathHelper.RoamingPath, "settings.json");
+    private static string FilePath
+    {
+        get
+        {
+            return Path.Combine(PathHelper.RoamingPath, "settings.json");
+        }
+    }
 
     /// <summary>
     /// Returns the saved settings, or new empty settings when none are saved.
