@@ -97,6 +97,21 @@ namespace Syvirix.Tests
         });
 
         [Fact]
+        public void TheCaptchaRefreshWaitsWhileTheCodeIsEntered() => Ui.Run(async () =>
+        {
+            var mobile = AddIn.NewMobile();
+            var confirm = await OpenSignIn(await AddIn.Start());
+            AddIn.Field<Control>(confirm, "txtMobileNumber").Text = "0" + mobile;
+            AddIn.Field<Control>(confirm, "txtCaptcha").Text = api.Store.CaptchaText(Captcha(confirm).Id);
+            AddIn.Click(confirm, "btnSendCode");
+            await Ui.Until(() => AddIn.Field<Panel>(confirm, "pnlSecond").Visible, "the code step");
+            // The refresh is due now, not in four minutes.
+            AddIn.Field<Timer>(confirm, "tmrCaptchaCode").Interval = 50;
+            await Task.Delay(500);
+            Assert.Same(AddIn.Field<Button>(confirm, "btnEnter"), confirm.AcceptButton);
+        });
+
+        [Fact]
         public void SignOutClearsTheSettingsAndHidesTheUsersControls() => Ui.Run(async () =>
         {
             var ribbon = await AddIn.Start();

@@ -154,11 +154,20 @@ namespace Syvirix.Tests
                 AddIn.TickCompany(form, 1002);
                 var export = await Export(form);
                 Assert.Equal(type, AddIn.Field<string>(export, "_financialType"));
-                Assert.Equal(Enumerable.Range(first, count).Select(i => (long)i), Condition(export)["finnacialItemIdList"].Values<long>().Where(id => id < 100000));
+                Assert.Equal(Enumerable.Range(first, count).Select(i => (long)i), Condition(export)["finnacialItemIdList"].Values<long>());
                 export.Close();
                 form.Close();
                 await Ui.Until(() => !form.Visible, "closed");
             }
+        });
+
+        [Fact]
+        public void AReportPickedInTheReportsGallerySaysItComesLater() => Ui.Run(async () =>
+        {
+            var ribbon = await AddIn.Start();
+            await AddIn.SignIn(ribbon, api.Store, AddIn.NewMobile());
+            Ui.Later(() => ribbon.glrFinReport.PerformButtonClick(ribbon.glrFinReport.Buttons[0]));
+            Assert.Equal("این گزینه در نسخه های بعدی فعال می شود.", await Ui.Message());
         });
 
         [Fact]

@@ -67,7 +67,7 @@ namespace DevExpress.XtraGrid.Views.Base
     }
 
     /// <summary>Parses the criteria the forms build, e.g. " (( ComEntityType == 1 ) OR ( ComEntityType == 16 )) AND FloId == 3":
-    /// a field (name case ignored) compared by == or = with a number or quoted text, joined by AND, OR and
+    /// a field (its exact name) compared by == or = with a number or quoted text, joined by AND, OR and
     /// parentheses. Blank text gives null (no filter).</summary>
     internal static class Criteria
     {
@@ -100,7 +100,7 @@ namespace DevExpress.XtraGrid.Views.Base
             {
                 if (Take("(")) { var inner = Or(); if (!Take(")")) throw Bad(); return inner; }
                 var name = Next();
-                var field = fields?.Find(name, true) ?? throw new ArgumentException("No field '" + name + "' in the grid's rows.");
+                var field = fields?.Find(name, false) ?? throw new ArgumentException("No field '" + name + "' in the grid's rows.");
                 if (!Take("==") && !Take("=")) throw Bad();
                 var literal = Next();
                 object wanted = literal[0] == '\'' ? literal.Substring(1, literal.Length - 2).Replace("''", "'")

@@ -216,6 +216,9 @@ namespace DevExpress.XtraTreeList.Nodes
 
         /// <summary>Set in code it changes this node alone and raises no event.</summary>
         public bool Checked { get => View.Checked; set => TreeList.Quietly(() => View.Checked = value); }
+        /// <summary>Checks or clears this node and all its descendants, raising no event.</summary>
+        public void CheckAll() => TreeList.Quietly(() => { View.Checked = true; foreach (var n in Nodes) n.CheckAll(); });
+        public void UncheckAll() => TreeList.Quietly(() => { View.Checked = false; foreach (var n in Nodes) n.UncheckAll(); });
 
         public bool Expanded
         {

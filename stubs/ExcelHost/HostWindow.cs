@@ -121,7 +121,6 @@ namespace ExcelHost
                 view = new Button { AutoSize = true, MinimumSize = new Size(0, 30) };
                 view.Click += (s, e) =>
                 {
-                    gallery.PerformClick();
                     if (gallery.Buttons.Any(b => b.Visible)) menu.Show(view, 0, view.Height);
                 };
             }

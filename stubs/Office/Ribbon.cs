@@ -129,14 +129,7 @@ namespace Microsoft.Office.Tools.Ribbon
     public class RibbonGallery : RibbonControl
     {
         public Collection<RibbonButton> Buttons { get; } = new Collection<RibbonButton>();
-        public event RibbonControlEventHandler Click;
         public event RibbonControlEventHandler ButtonClick;
-
-        /// <summary>Host/test hook: a click on the gallery itself.</summary>
-        public void PerformClick()
-        {
-            if (Enabled) Click?.Invoke(this, new RibbonControlEventArgs(this));
-        }
 
         /// <summary>Host/test hook: a click on one of the gallery's buttons; the sender is that button.</summary>
         public void PerformButtonClick(RibbonButton button)

@@ -1,5 +1,4 @@
 using DevExpress.XtraGrid.Views.Grid;
-using log4net;
 using Newtonsoft.Json;
 using Syvirix.Excel.Addin.DTOs.FinancialDTO;
 using Syvirix.Excel.Addin.Helper;
@@ -17,8 +16,6 @@ namespace Syvirix.Excel.Addin
     /// </summary>
     public partial class CompanyAction : Form
     {
-        private static readonly ILog log = LogManager.GetLogger(typeof(CompanyAction));
-
         private List<industryClass> all_industryClass;
         private string filterMarket = "";
         private string filterIndustry = "";
@@ -233,7 +230,7 @@ namespace Syvirix.Excel.Addin
             }
             catch (Exception ex)
             {
-                log.Error("خطایی رخ داده است", ex);
+                ErrorHelper.HandleException(ex, "خطایی رخ داده است", "error on Export CompanyAction");
             }
         }
 
@@ -256,11 +253,11 @@ namespace Syvirix.Excel.Addin
             if ((cmbFloor.SelectedItem as floorClass).floorID != 0)
             {
                 filterIndustry = " FloId == " + (cmbFloor.SelectedItem as floorClass).floorID.ToString() +
-                    " AND IndID == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
+                    " AND IndId == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
             }
             else if ((cmbIndustry.SelectedItem as industryClass).industryID != 0)
             {
-                filterIndustry = " IndID == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
+                filterIndustry = " IndId == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
             }
 
             filterData();

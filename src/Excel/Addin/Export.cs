@@ -374,15 +374,14 @@ namespace Syvirix.Excel.Addin
                     comIds[i] = response.ComId;
 
                     // A ComId missing from the parent's company list leaves currentCompany null,
-                    // and the next line then throws. The catch below logs it, and because every
-                    // column is added only after the loop, the caller gets an empty list.
+                    // and the row keeps its data with empty company titles.
                     var currentCompany = ((FinancialReport)parentForm).companies?.FirstOrDefault(c => c.Id == response.ComId);
 
-                    comTitles[i] = currentCompany.ComTitle;
-                    comBourseSymbols[i] = currentCompany.ComBourseSymbol;
-                    entTTitles[i] = currentCompany.EntTTitle;
-                    indTitles[i] = currentCompany.IndTitle;
-                    floTitles[i] = currentCompany.FloTitle;
+                    comTitles[i] = currentCompany?.ComTitle;
+                    comBourseSymbols[i] = currentCompany?.ComBourseSymbol;
+                    entTTitles[i] = currentCompany?.EntTTitle;
+                    indTitles[i] = currentCompany?.IndTitle;
+                    floTitles[i] = currentCompany?.FloTitle;
 
 
                     // The Persian date here is computed locally from the converted DateTime and
@@ -402,8 +401,8 @@ namespace Syvirix.Excel.Addin
                     switch (_financialType.ToLower())
                     {
                         case "balancesheet":
-                            // An ItemId absent from the chosen list gives null, and reading its
-                            // Title throws into the catch below.
+                            // An ItemId absent from the chosen list gives null, and the row's
+                            // item titles stay empty.
                             currentFinancialItem = ((FinancialReport)parentForm).balanceSheet?.FirstOrDefault(c => c.Id == response.ItemId);
                             break;
                         case "income":
@@ -417,10 +416,10 @@ namespace Syvirix.Excel.Addin
                             break;
                     }
 
-                    titles[i] = currentFinancialItem.Title;
-                    itemTypeTitles[i] = currentFinancialItem.ItemTypeTitle;
-                    typeTitles[i] = currentFinancialItem.TypeTitle;
-                    subTypeTitles[i] = currentFinancialItem.SubTypeTitle;
+                    titles[i] = currentFinancialItem?.Title;
+                    itemTypeTitles[i] = currentFinancialItem?.ItemTypeTitle;
+                    typeTitles[i] = currentFinancialItem?.TypeTitle;
+                    subTypeTitles[i] = currentFinancialItem?.SubTypeTitle;
 
                     isAudited[i] = response.ComFsIsAudited;
                     isRepresented[i] = response.ComFsIsRepresented;

@@ -553,8 +553,8 @@ namespace Syvirix.Excel.Addin
                     foreach (FinancialTreeNode node in treeBalanceSheet.GetAllCheckedNodes().Select(n => n.TreeList.GetDataRecordByNode(n)).ToList())
                     {
                         // Only statement items have a ParentID above zero. Group headers sit at
-                        // ParentID 0, so this test keeps the synthetic 1000xx ids out of the
-                        // exported balance sheet list.
+                        // ParentID 0, so this test, here and for the other three statements, keeps
+                        // the synthetic 1000xx ids out of the exported list.
                         if (node.Id > 0 && node.ParentID > 0)
 
                             finnacialItemIdList.Add(node.Id);
@@ -567,7 +567,7 @@ namespace Syvirix.Excel.Addin
 
                     foreach (FinancialTreeNode node in treeCashFlow.GetAllCheckedNodes().Select(n => n.TreeList.GetDataRecordByNode(n)).ToList())
                     {
-                        if (node.Id > 0)
+                        if (node.Id > 0 && node.ParentID > 0)
                             finnacialItemIdList.Add(node.Id);
                     }
                 }
@@ -578,7 +578,7 @@ namespace Syvirix.Excel.Addin
 
                     foreach (FinancialTreeNode node in treeIncome.GetAllCheckedNodes().Select(n => n.TreeList.GetDataRecordByNode(n)).ToList())
                     {
-                        if (node.Id > 0)
+                        if (node.Id > 0 && node.ParentID > 0)
                             finnacialItemIdList.Add(node.Id);
                     }
                 }
@@ -588,7 +588,7 @@ namespace Syvirix.Excel.Addin
                     finnacialType.Add("Note");
                     foreach (FinancialTreeNode node in treeNotes.GetAllCheckedNodes().Select(n => n.TreeList.GetDataRecordByNode(n)).ToList())
                     {
-                        if (node.Id > 0)
+                        if (node.Id > 0 && node.ParentID > 0)
                             finnacialItemIdList.Add(node.Id);
                     }
                 }
@@ -629,7 +629,7 @@ namespace Syvirix.Excel.Addin
 
             catch (Exception ex)
             {
-                log.Error("خطایی رخ داده است", ex);
+                Helper.ErrorHelper.HandleException(ex, "خطایی رخ داده است", "error on Export Report");
             }
         }
 
@@ -661,11 +661,11 @@ namespace Syvirix.Excel.Addin
                 // The floor criterion also pins the industry, because floor ids are grouped per
                 // industry in LoadData.
                 filterIndustry = " FloId == " + (cmbFloor.SelectedItem as floorClass).floorID.ToString() +
-                    " AND IndID == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
+                    " AND IndId == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
             }
             else if ((cmbIndustry.SelectedItem as industryClass).industryID != 0)
             {
-                filterIndustry = " IndID == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
+                filterIndustry = " IndId == " + (cmbIndustry.SelectedItem as industryClass).industryID.ToString();
             }
 
             filterData();
@@ -733,13 +733,13 @@ namespace Syvirix.Excel.Addin
             treeBalanceSheet.KeyFieldName = "Id";
             treeBalanceSheet.ParentFieldName = "ParentID";
 
+            // ForceInitialize creates the columns and nodes from the data source. Columns["Title"]
+            // is only then available, and only then can ExpandAll and CheckAll act on the nodes.
+            treeBalanceSheet.ForceInitialize();
            
             treeBalanceSheet.Columns["Title"].Caption = "عنوان";
             treeBalanceSheet.Columns["OrderId"].Visible = false;
 
-            // ForceInitialize creates the columns and nodes from the data source. Columns["Title"]
-            // is only then available, and only then can ExpandAll and CheckAll act on the nodes.
-            treeBalanceSheet.ForceInitialize();
             treeBalanceSheet.ExpandAll();
             // Every tree starts fully checked, so by default all items of the chosen statement are
             // exported.
@@ -752,11 +752,11 @@ namespace Syvirix.Excel.Addin
             treeIncome.KeyFieldName = "Id";
             treeIncome.ParentFieldName = "ParentID";
 
+            treeIncome.ForceInitialize();
 
             treeIncome.Columns["Title"].Caption = "عنوان";
             treeIncome.Columns["OrderId"].Visible = false;
 
-            treeIncome.ForceInitialize();
             treeIncome.ExpandAll();
             treeIncome.CheckAll();
 
@@ -768,11 +768,11 @@ namespace Syvirix.Excel.Addin
             treeCashFlow.KeyFieldName = "Id";
             treeCashFlow.ParentFieldName = "ParentID";
 
+            treeCashFlow.ForceInitialize();
 
             treeCashFlow.Columns["Title"].Caption = "عنوان";
             treeCashFlow.Columns["OrderId"].Visible = false;
 
-            treeCashFlow.ForceInitialize();
             treeCashFlow.ExpandAll();
             treeCashFlow.CheckAll();
 
@@ -783,11 +783,11 @@ namespace Syvirix.Excel.Addin
             treeNotes.KeyFieldName = "Id";
             treeNotes.ParentFieldName = "ParentID";
 
+            treeNotes.ForceInitialize();
 
             treeNotes.Columns["Title"].Caption = "عنوان";
             treeNotes.Columns["OrderId"].Visible = false;
 
-            treeNotes.ForceInitialize();
             treeNotes.ExpandAll();
             treeNotes.CheckAll();
         }
@@ -923,50 +923,50 @@ namespace Syvirix.Excel.Addin
 
         private void treeBalanceSheet_AfterCheckNode(object sender, NodeEventArgs e)
         {
-            // The state of the first selected node, not e.Node, is applied to the whole tree.
-            if (treeBalanceSheet.Selection[0].Checked)
+            // The state of the node the user changed is applied to that node's own items.
+            if (e.Node.Checked)
             {
-                this.treeBalanceSheet.CheckAll();
+                e.Node.CheckAll();
             }
             else
             {
-                this.treeBalanceSheet.UncheckAll();
+                e.Node.UncheckAll();
             }
         }
 
         private void treeIncome_AfterCheckNode(object sender, NodeEventArgs e)
         {
-            if (treeIncome.Selection[0].Checked)
+            if (e.Node.Checked)
             {
-                this.treeIncome.CheckAll();
+                e.Node.CheckAll();
             }
             else
             {
-                this.treeIncome.UncheckAll();
+                e.Node.UncheckAll();
             }
         }
 
         private void treeCashFlow_AfterCheckNode(object sender, NodeEventArgs e)
         {
-            if (treeCashFlow.Selection[0].Checked)
+            if (e.Node.Checked)
             {
-                this.treeCashFlow.CheckAll();
+                e.Node.CheckAll();
             }
             else
             {
-                this.treeCashFlow.UncheckAll();
+                e.Node.UncheckAll();
             }
         }
 
         private void treeNotes_AfterCheckNode(object sender, NodeEventArgs e)
         {
-            if (this.treeNotes.Selection[0].Checked)
+            if (e.Node.Checked)
             {
-                this.treeNotes.CheckAll();
+                e.Node.CheckAll();
             }
             else
             {
-                this.treeNotes.UncheckAll();
+                e.Node.UncheckAll();
             }
         }
 

@@ -85,7 +85,9 @@ namespace Syvirix.Excel.Addin
                     {
                         // Releases the old picture's resources before it is replaced.
                         this.picCaptcha.Image?.Dispose();
-                        this.picCaptcha.Image = Image.FromStream((Stream)memoryStream);
+                        // A copy, since an image read from a stream needs that stream while it lives.
+                        using (Image image = Image.FromStream((Stream)memoryStream))
+                            this.picCaptcha.Image = new Bitmap(image);
                         log.Info((object)"picCaptcha ok");
                     }
                 }
@@ -125,6 +127,9 @@ namespace Syvirix.Excel.Addin
                     this.txtCode.Text = "";
                     this.txtCode.Focus();
                     this.AcceptButton = (IButtonControl)this.btnEnter;
+                    // No captcha refresh during the code step; LoadCaptchaAsync starts it again
+                    // when the first step returns.
+                    this.tmrCaptchaCode.Stop();
                     this.timeRemain = MobileNumberConfirm.TOTALTIME;
                     // Seconds are not zero-padded: 240 shows "4:0" and 65 shows "1:5".
                     this.lblCounter.Text = (this.timeRemain / 60).ToString() + ":" + (this.timeRemain % 60).ToString();
@@ -163,7 +168,8 @@ namespace Syvirix.Excel.Addin
                     // returns.
                     this.tmrVerificationCode.Stop();
                     this.tmrCaptchaCode.Stop();
-                    new User(this.checkVerificationResponse, this._syvirixRibbon).ShowDialog();
+                    using (User user = new User(this.checkVerificationResponse, this._syvirixRibbon))
+                        user.ShowDialog();
                     this.Close();
                 }
                 else

@@ -449,8 +449,8 @@ namespace Syvirix.Excel.Addin
 
 
         /// <summary>
-        /// Joins the market and industry fragments with AND. When both are empty, the current
-        /// filter string is left as it was.
+        /// Joins the market and industry fragments with AND. When both are empty, the filter is
+        /// cleared.
         /// </summary>
         private void filterData()
         {
@@ -473,6 +473,7 @@ namespace Syvirix.Excel.Addin
                     view.ActiveFilterString = filterIndustry;
                     return;
                 }
+                view.ActiveFilterString = "";
             }
         }
 
@@ -485,13 +486,13 @@ namespace Syvirix.Excel.Addin
             filterIndustry = "";
             if (((floorClass)cmbFloor.SelectedItem).floorID != 0)
             {
-                filterIndustry = " FloId == " + ((floorClass)cmbFloor.SelectedItem).floorID.ToString() + " AND IndID == " + ((industryClass)cmbIndustry.SelectedItem).industryID.ToString();
+                filterIndustry = " FloId == " + ((floorClass)cmbFloor.SelectedItem).floorID.ToString() + " AND IndId == " + ((industryClass)cmbIndustry.SelectedItem).industryID.ToString();
             }
             else
             {
                 if (((industryClass)cmbIndustry.SelectedItem).industryID != 0)
                 {
-                    filterIndustry = " IndID == " + ((industryClass)cmbIndustry.SelectedItem).industryID.ToString();
+                    filterIndustry = " IndId == " + ((industryClass)cmbIndustry.SelectedItem).industryID.ToString();
                 }
             }
             filterData();

@@ -216,7 +216,7 @@ namespace Syvirix.Excel.Addin
             glrFinReport.Label = "گزارشات";
             glrFinReport.Name = "glrFinReport";
             glrFinReport.ShowImage = true;
-            glrFinReport.Click += new RibbonControlEventHandler(glrReport_Click);
+            glrFinReport.ButtonClick += new RibbonControlEventHandler(glrReport_Click);
             // 
             // button5
             // 

@@ -746,7 +746,7 @@ namespace Syvirix.Excel.Addin
             MessageBox.Show("این گزینه در نسخه های بعدی فعال می شود.");
         }
         /// <summary>
-        /// Wired to glrFinReport.Click.
+        /// Wired to glrFinReport.ButtonClick, raised by each of its three buttons.
         /// </summary>
         private void glrReport_Click(object sender, RibbonControlEventArgs e)
         {
