@@ -1,7 +1,6 @@
 using System.Linq;
 using System.Threading.Tasks;
 using System.Windows.Forms;
-using DevExpress.XtraGrid;
 using DevExpress.XtraGrid.Views.Grid;
 using DevExpress.XtraTreeList;
 using DevExpress.XtraTreeList.Nodes;
@@ -41,7 +40,6 @@ namespace Syvirix.Tests
         }
 
         static T Field<T>(object owner, string name) => AddIn.Field<T>(owner, name);
-        static GridView Grid(FinancialReport form) => (GridView)AddIn.Field<GridControl>(form, "dataGrid").MainView;
         static long[] Rows(GridView view) => Enumerable.Range(0, view.RowCount).Select(h => ((CompanyDTO)view.GetRow(h)).Id).ToArray();
 
         static TreeListNode Node(TreeList tree, string title) => tree.Nodes.SelectMany(n => new[] { n }.Concat(n.Nodes))
@@ -108,7 +106,7 @@ namespace Syvirix.Tests
         public void MarketIndustryAndFloorFiltersNarrowTheGrid() => Ui.Run(async () =>
         {
             var (_, form) = await Open(new ExcelApp(), 100);
-            var view = Grid(form);
+            var view = AddIn.Grid(form);
             Assert.Equal(new[] { "نماد", "عنوان شرکت", "بازار", "صنعت", "طبقه" }, view.Columns.ShownColumns.Select(c => c.Caption));
             Assert.Equal(new long[] { 1001, 1002, 1003, 1004, 1005, 1006 }, Rows(view).OrderBy(x => x));
             Field<CheckBox>(form, "chkbource").Checked = false;

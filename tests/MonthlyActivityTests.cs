@@ -68,18 +68,15 @@ namespace Syvirix.Tests
             Assert.False(form.Visible);
         });
 
-        static DevExpress.XtraGrid.Views.Grid.GridView Grid(Form form) =>
-            (DevExpress.XtraGrid.Views.Grid.GridView)AddIn.Field<DevExpress.XtraGrid.GridControl>(form, "dataGrid").MainView;
-
         [Fact]
         public void IndustryFilterNarrowsTheGridAndTheAllEntryClearsIt() => Ui.Run(async () =>
         {
             var form = await Open();
             var industry = AddIn.Field<ComboBox>(form, "cmbIndustry");
             industry.SelectedIndex = industry.Items.Cast<object>().ToList().FindIndex(i => i.ToString() == "فلزات اساسی");
-            Assert.Equal(2, Grid(form).RowCount);
+            Assert.Equal(2, AddIn.Grid(form).RowCount);
             industry.SelectedIndex = 0;
-            Assert.Equal(6, Grid(form).RowCount);
+            Assert.Equal(6, AddIn.Grid(form).RowCount);
         });
 
         [Fact]

@@ -57,10 +57,14 @@ namespace Syvirix.Tests
 
         public static void Click(object form, string button) => Field<Button>(form, button).PerformClick();
 
+        /// <summary>The view of a report form's company grid.</summary>
+        public static DevExpress.XtraGrid.Views.Grid.GridView Grid(Form form) =>
+            (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(form, "dataGrid").MainView;
+
         /// <summary>Ticks the row of a company in a report form's company grid, as a user does.</summary>
         public static void TickCompany(Form form, long companyId)
         {
-            var view = (DevExpress.XtraGrid.Views.Grid.GridView)Field<DevExpress.XtraGrid.GridControl>(form, "dataGrid").MainView;
+            var view = Grid(form);
             view.SelectRow(Enumerable.Range(0, view.RowCount).First(h => ((Syvirix.Excel.Addin.DTOs.FinancialDTO.CompanyDTO)view.GetRow(h)).Id == companyId));
         }
 
