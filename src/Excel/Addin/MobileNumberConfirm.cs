@@ -73,9 +73,9 @@ namespace Syvirix.Excel.Addin
                 captchaRequest.HardwareId = HardwareID.GetHardwareId();
                 // Random.Next excludes its upper bound, so Id has seven digits (1000000 to
                 // 9999999) and SequenceId falls between 10000000 and 999999999.
-                captchaRequest.Id = (long)new Random().Next(1000000, 10000000);
-                captchaRequest.SequenceId = (long)new Random().Next(10000000, 1000000000);
-                log.Info((object)("Start picCaptcha "));
+                captchaRequest.Id = new Random().Next(1000000, 10000000);
+                captchaRequest.SequenceId = new Random().Next(10000000, 1000000000);
+                log.Info("Start picCaptcha ");
                 this.captchaResponse = await this.grpcCall.GetCaptcha(captchaRequest);
                 // On a null or empty image the previous picture stays, but the input is still
                 // cleared and the refresh timer still starts.
@@ -86,19 +86,19 @@ namespace Syvirix.Excel.Addin
                         // Releases the old picture's resources before it is replaced.
                         this.picCaptcha.Image?.Dispose();
                         // A copy, since an image read from a stream needs that stream while it lives.
-                        using (Image image = Image.FromStream((Stream)memoryStream))
+                        using (Image image = Image.FromStream(memoryStream))
                             this.picCaptcha.Image = new Bitmap(image);
-                        log.Info((object)"picCaptcha ok");
+                        log.Info("picCaptcha ok");
                     }
                 }
                 else
                 {
-                    log.Error((object)"error on LoadCaptchaAsync captchaResponse.Captchaimage is null");
+                    log.Error("error on LoadCaptchaAsync captchaResponse.Captchaimage is null");
                 }
                 this.txtCaptcha.Text = "";
                 this.txtCaptcha.Focus();
                 // Enter now triggers the send-code step.
-                this.AcceptButton = (IButtonControl)this.btnSendCode;
+                this.AcceptButton = this.btnSendCode;
                 this.tmrCaptchaCode.Start();
             }
             catch (Exception ex)
@@ -126,7 +126,7 @@ namespace Syvirix.Excel.Addin
                     this.pnlSecond.Visible = true;
                     this.txtCode.Text = "";
                     this.txtCode.Focus();
-                    this.AcceptButton = (IButtonControl)this.btnEnter;
+                    this.AcceptButton = this.btnEnter;
                     // No captcha refresh during the code step; LoadCaptchaAsync starts it again
                     // when the first step returns.
                     this.tmrCaptchaCode.Stop();
@@ -198,9 +198,7 @@ namespace Syvirix.Excel.Addin
             --this.timeRemain;
             if (this.timeRemain > 0)
             {
-                int num1 = this.timeRemain / 60;
-                int num2 = this.timeRemain % 60;
-                this.lblCounter.Text = num1.ToString() + ":" + num2.ToString();
+                this.lblCounter.Text = (this.timeRemain / 60).ToString() + ":" + (this.timeRemain % 60).ToString();
             }
             else
             {
