@@ -24,7 +24,7 @@ namespace Syvirix.Tests
             return (await Ui.WaitFor<CompanyAction>(), ribbon);
         }
 
-        // Runs the job through the form for one company and years 1402 to 1403; gives the sheet and the ribbon.
+        // Runs the report through the form for one company and years 1402 to 1403; gives the sheet and the ribbon.
         async Task<(object[,], SyvirixAddonRibbon1)> Report(string radio, long company)
         {
             var excel = new ExcelApp();

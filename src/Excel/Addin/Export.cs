@@ -340,8 +340,8 @@ namespace Syvirix.Excel.Addin
                 string[] floTitles = new string[count];
 
 
-                DateTime[] accbomDates = new DateTime[count];
-                string[] accbomDtPersians = new string[count];
+                DateTime[] announcementDates = new DateTime[count];
+                string[] announcementDtPersians = new string[count];
 
 
                 long[] perTIds = new long[count];
@@ -387,8 +387,8 @@ namespace Syvirix.Excel.Addin
                     // The Persian date here is computed locally from the converted DateTime and
                     // written as a string column. The company-action export instead takes
                     // server-supplied numeric Persian dates.
-                    accbomDates[i] = response.ComFsAnouncementDate.ConvertTimestampToDateTime();
-                    accbomDtPersians[i] = accbomDates[i].ConvertToPersianDate();
+                    announcementDates[i] = response.ComFsAnouncementDate.ConvertTimestampToDateTime();
+                    announcementDtPersians[i] = announcementDates[i].ConvertToPersianDate();
 
 
                     perTIds[i] = response.PerTId;
@@ -441,8 +441,8 @@ namespace Syvirix.Excel.Addin
                 columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "بازار", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = entTTitles });
                 columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "صنعت", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = indTitles });
                 columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "طبقه", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = floTitles });
-                columns.Add(new ExcelHelper.ColumnData<DateTime> { ColumnName = "تاریخ انتشار", Type = ExcelHelper.ColumnDataBase.ColumnType.DateTime, Data = accbomDates });
-                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "تاریخ انتشار (شمسی)", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = accbomDtPersians });
+                columns.Add(new ExcelHelper.ColumnData<DateTime> { ColumnName = "تاریخ انتشار", Type = ExcelHelper.ColumnDataBase.ColumnType.DateTime, Data = announcementDates });
+                columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "تاریخ انتشار (شمسی)", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = announcementDtPersians });
                 columns.Add(new ExcelHelper.ColumnData<long> { ColumnName = "دوره", Type = ExcelHelper.ColumnDataBase.ColumnType.Integer, Data = perTIds });
                 columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "عنوان قلم", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = titles });
                 columns.Add(new ExcelHelper.ColumnData<string> { ColumnName = "نوع قلم", Type = ExcelHelper.ColumnDataBase.ColumnType.String, Data = typeTitles });

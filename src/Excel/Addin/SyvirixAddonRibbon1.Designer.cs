@@ -360,7 +360,7 @@ namespace Syvirix.Excel.Addin
             btnGetBill.Label = "گزارش خرید و مصرف";
             btnGetBill.Name = "btnGetBill";
             btnGetBill.ShowImage = true;
-            btnGetBill.Click += new RibbonControlEventHandler(button2_Click);
+            btnGetBill.Click += new RibbonControlEventHandler(btnGetBill_Click);
             // 
             // btnIncreseCredit
             // 
@@ -425,7 +425,7 @@ namespace Syvirix.Excel.Addin
             button1.Label = "راهنمای نرم افزار";
             button1.Name = "button1";
             button1.ShowImage = true;
-            button1.Click += new RibbonControlEventHandler(button1_Click_1);
+            button1.Click += new RibbonControlEventHandler(button1_Click);
             // 
             // btnRefreshBaseInfo
             // 
@@ -443,7 +443,7 @@ namespace Syvirix.Excel.Addin
             btnRefresh.Label = "بروزرسانی نرم افزار";
             btnRefresh.Name = "btnRefresh";
             btnRefresh.ShowImage = true;
-            btnRefresh.Click += new RibbonControlEventHandler(button1_Click);
+            btnRefresh.Click += new RibbonControlEventHandler(btnRefresh_Click);
             // 
             // btnHelp
             // 

@@ -281,14 +281,14 @@ namespace Syvirix.Excel.Addin
                     break;
                 case "btnAbout":
                 {
-                    var AboutBox = new AboutBox();
-                    AboutBox.ShowDialog();
+                    var aboutBox = new AboutBox();
+                    aboutBox.ShowDialog();
                     break;
                 }
                 case "btnContact":
                 {
-                    var ContactUs = new ContactUs();
-                    ContactUs.ShowDialog();
+                    var contactUs = new ContactUs();
+                    contactUs.ShowDialog();
                     break;
                 }
             }
@@ -605,8 +605,8 @@ namespace Syvirix.Excel.Addin
         {
             try
             {
-                var FinancialReport = new FinancialReport(this, FinType);
-                FinancialReport.ShowDialog();
+                var financialReport = new FinancialReport(this, FinType);
+                financialReport.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -618,8 +618,8 @@ namespace Syvirix.Excel.Addin
         {
             try
             {
-                var IncreaseCreditForm = new IncreaseCreditForm(this);
-                IncreaseCreditForm.ShowDialog();
+                var increaseCreditForm = new IncreaseCreditForm(this);
+                increaseCreditForm.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -631,8 +631,8 @@ namespace Syvirix.Excel.Addin
         {
             try
             {
-                var BillingReport = new BillingReport(this);
-                BillingReport.ShowDialog();
+                var billingReport = new BillingReport(this);
+                billingReport.ShowDialog();
             }
             catch (Exception ex)
             {
@@ -719,19 +719,13 @@ namespace Syvirix.Excel.Addin
             LoadIncreaseCreditForm();
         }
 
-        /// <summary>
-        /// Wired to btnRefresh, the software update button, not to button1.
-        /// </summary>
-        private void button1_Click(object sender, RibbonControlEventArgs e)
+        private void btnRefresh_Click(object sender, RibbonControlEventArgs e)
         {
-            var DownloadUpdate = new DownloadUpdate();
-            DownloadUpdate.Show();
+            var downloadUpdate = new DownloadUpdate();
+            downloadUpdate.Show();
         }
 
-        /// <summary>
-        /// Wired to btnGetBill.
-        /// </summary>
-        private void button2_Click(object sender, RibbonControlEventArgs e)
+        private void btnGetBill_Click(object sender, RibbonControlEventArgs e)
         {
             LoadBillingForm();
         }
@@ -756,7 +750,7 @@ namespace Syvirix.Excel.Addin
         /// <summary>
         /// Wired to button1, the help button.
         /// </summary>
-        private void button1_Click_1(object sender, RibbonControlEventArgs e)
+        private void button1_Click(object sender, RibbonControlEventArgs e)
         {
             Globals.ThisAddIn.ShowHelpPane();
         }
@@ -793,30 +787,30 @@ namespace Syvirix.Excel.Addin
             {
                 case "btnUsersReport":
                 {
-                    var DateTimeSearch =
+                    var dateTimeSearch =
                         new DateTimeSearch(this, "UsersReport");
-                    DateTimeSearch.ShowDialog();
+                    dateTimeSearch.ShowDialog();
                     break;
                 }
                 case "btnUsedCreditByUser":
                 {
-                    var DateTimeSearch =
+                    var dateTimeSearch =
                         new DateTimeSearch(this, "UsedCreditByUser");
-                    DateTimeSearch.ShowDialog();
+                    dateTimeSearch.ShowDialog();
                     break;
                 }
                 case "btnAddedCreditByUser":
                 {
-                    var DateTimeSearch =
+                    var dateTimeSearch =
                         new DateTimeSearch(this, "AddedCreditByUser");
-                    DateTimeSearch.ShowDialog();
+                    dateTimeSearch.ShowDialog();
                     break;
                 }
                 case "btnUsedCreditAgg":
                 {
-                    var DateTimeSearch =
+                    var dateTimeSearch =
                         new DateTimeSearch(this, "UsedCreditAgg");
-                    DateTimeSearch.ShowDialog();
+                    dateTimeSearch.ShowDialog();
                     break;
                 }
             }
