@@ -98,15 +98,15 @@ namespace Syvirix.Excel.Addin
         {
             cmbReportingType.Items.Clear();
 
-            cmbReportingType.Items.Add(new ComboItem { Title = "تولیدی", Value = 1000000, ValueName = MonthlyActivities.MontlyActivityType.Manufacturing });
-            cmbReportingType.Items.Add(new ComboItem { Title = "خدماتی", Value = 1000005, ValueName = MonthlyActivities.MontlyActivityType.Services });
-            cmbReportingType.Items.Add(new ComboItem { Title = "کشاورزی ", Value = 1000008, ValueName = MonthlyActivities.MontlyActivityType.Agriculture });
-            cmbReportingType.Items.Add(new ComboItem { Title = "بانک", Value = 1000003, ValueName = MonthlyActivities.MontlyActivityType.Bank });
-            cmbReportingType.Items.Add(new ComboItem { Title = "بیمه", Value = 1000006, ValueName = MonthlyActivities.MontlyActivityType.Insurance });
-            cmbReportingType.Items.Add(new ComboItem { Title = "لیزینگ", Value = 1000004, ValueName = MonthlyActivities.MontlyActivityType.Leasing });
-            cmbReportingType.Items.Add(new ComboItem { Title = "ساختمانی", Value = 1000001, ValueName = MonthlyActivities.MontlyActivityType.Construction });
-            cmbReportingType.Items.Add(new ComboItem { Title = "تامین سرمایه", Value = 1000009, ValueName = MonthlyActivities.MontlyActivityType.CapitalSupply });
-            cmbReportingType.Items.Add(new ComboItem { Title = "سرمایه گذاری", Value = 1000002, ValueName = MonthlyActivities.MontlyActivityType.Investment });
+            cmbReportingType.Items.Add(new ComboItem { Title = "تولیدی", Value = (int)MonthlyActivities.MontlyActivityType.Manufacturing, ValueName = MonthlyActivities.MontlyActivityType.Manufacturing });
+            cmbReportingType.Items.Add(new ComboItem { Title = "خدماتی", Value = (int)MonthlyActivities.MontlyActivityType.Services, ValueName = MonthlyActivities.MontlyActivityType.Services });
+            cmbReportingType.Items.Add(new ComboItem { Title = "کشاورزی ", Value = (int)MonthlyActivities.MontlyActivityType.Agriculture, ValueName = MonthlyActivities.MontlyActivityType.Agriculture });
+            cmbReportingType.Items.Add(new ComboItem { Title = "بانک", Value = (int)MonthlyActivities.MontlyActivityType.Bank, ValueName = MonthlyActivities.MontlyActivityType.Bank });
+            cmbReportingType.Items.Add(new ComboItem { Title = "بیمه", Value = (int)MonthlyActivities.MontlyActivityType.Insurance, ValueName = MonthlyActivities.MontlyActivityType.Insurance });
+            cmbReportingType.Items.Add(new ComboItem { Title = "لیزینگ", Value = (int)MonthlyActivities.MontlyActivityType.Leasing, ValueName = MonthlyActivities.MontlyActivityType.Leasing });
+            cmbReportingType.Items.Add(new ComboItem { Title = "ساختمانی", Value = (int)MonthlyActivities.MontlyActivityType.Construction, ValueName = MonthlyActivities.MontlyActivityType.Construction });
+            cmbReportingType.Items.Add(new ComboItem { Title = "تامین سرمایه", Value = (int)MonthlyActivities.MontlyActivityType.CapitalSupply, ValueName = MonthlyActivities.MontlyActivityType.CapitalSupply });
+            cmbReportingType.Items.Add(new ComboItem { Title = "سرمایه گذاری", Value = (int)MonthlyActivities.MontlyActivityType.Investment, ValueName = MonthlyActivities.MontlyActivityType.Investment });
         
 
             // Raises cmbReportingType_SelectedIndexChanged, which loads the tree for the first
@@ -372,15 +372,15 @@ namespace Syvirix.Excel.Addin
 
 
             var companyIDs = new List<int>();
-            var priodValues = new List<string>();
-            var yearValues = new List<int>();
+            var activityValues = new List<string>();
+            var monthValues = new List<int>();
             var selectedYears = new List<int>();
             var units = new List<string>();
-            var selectedPeriodTypes = new List<string>();
+            var reportingTypes = new List<string>();
 
-            for (int item = (int)startYear.Value; item < endYear.Value + 1; item++)
+            for (int year = (int)startYear.Value; year < endYear.Value + 1; year++)
             {
-                selectedYears.Add(item);
+                selectedYears.Add(year);
             }
 
             // Every control in groupBox4 is cast to CheckBox, so a control of another type there
@@ -395,7 +395,7 @@ namespace Syvirix.Excel.Addin
                 }
                 if (item.Checked == true && id > 0)
                 {
-                    yearValues.Add(id);
+                    monthValues.Add(id);
                 }
             }
 
@@ -406,12 +406,12 @@ namespace Syvirix.Excel.Addin
             }
             // This is the enum member's name, such as "Manufacturing", not the numeric Value of
             // the ComboItem.
-            selectedPeriodTypes.Add(((ComboItem)cmbReportingType.SelectedItem).ValueName.ToString());
+            reportingTypes.Add(((ComboItem)cmbReportingType.SelectedItem).ValueName.ToString());
             // Only checked leaves count; a checked node with children adds nothing itself. Each
             // record is the treeNodeClass row bound in BindTreeList.
             var nodes = treeMonthlyActivity.GetAllCheckedNodes().Where(n => !n.HasChildren).Select(n => treeMonthlyActivity.GetDataRecordByNode(n) as treeNodeClass).Where(x => x != null).ToList(); foreach (var n in nodes)
             {
-                priodValues.Add(n.ItemID.ToString());
+                activityValues.Add(n.ItemID.ToString());
             }
             // Titles are appended after all IDs, and only for non-root leaves with ItemID from 1
             // to 119. Example: leaves with ItemID 5 and 200 give "5", "200", then the title of
@@ -419,7 +419,7 @@ namespace Syvirix.Excel.Addin
             foreach (var n in nodes)
             {
                 if (n.ItemID > 0 && n.ItemID < 120 && n.ParentTreeID > 0)
-                    priodValues.Add(n.ItemTitle);
+                    activityValues.Add(n.ItemTitle);
             }
 
             // The checks run after all lists are built. When both lists are empty, only the
@@ -429,7 +429,7 @@ namespace Syvirix.Excel.Addin
                 MessageBox.Show("حتما باید شرکت انتخاب گردد", "Info", MessageBoxButtons.OK);
                 return;
             }
-            if (priodValues.Count == 0)
+            if (activityValues.Count == 0)
             {
                 MessageBox.Show("حتما باید اقلام گزارش ماهیانه انتخاب گردد", "Info", MessageBoxButtons.OK);
                 return;
@@ -437,13 +437,13 @@ namespace Syvirix.Excel.Addin
             var s = JsonConvert.SerializeObject(new
             {
                 CompanyIDs = companyIDs,
-                PriodValues = priodValues,
-                YearValues = yearValues,
+                PriodValues = activityValues,
+                YearValues = monthValues,
                 SelectedYears = selectedYears,
                 Units = units,
-                SelectedPeriodTypes = selectedPeriodTypes
+                SelectedPeriodTypes = reportingTypes
             });
-            new Export(_syvirixAddonRibbon, s, selectedPeriodTypes[0]) { parentForm = this }.Show();
+            new Export(_syvirixAddonRibbon, s, reportingTypes[0]) { parentForm = this }.Show();
         }
 
 

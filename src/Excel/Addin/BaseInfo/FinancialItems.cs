@@ -106,18 +106,18 @@ namespace Syvirix.Excel.Addin.BaseInfo
                 SaveToFile(filePath);
             }
 
-            // Keys 1 to 4 match the FinancialStatementType values. A missing key leaves that
+            // The keys are the FinancialStatementType values. A missing key leaves that
             // kind's previous list in place.
-            if (_all.TryGetValue(1, out var b))
+            if (_all.TryGetValue((int)FinancialStatementType.BalanceSheet, out var b))
                 _balanceSheet = b.OrderBy(x => x.OrderId).ToList();
 
-            if (_all.TryGetValue(2, out var i))
+            if (_all.TryGetValue((int)FinancialStatementType.Income, out var i))
                 _income = i.OrderBy(x => x.OrderId).ToList();
 
-            if (_all.TryGetValue(3, out var c))
+            if (_all.TryGetValue((int)FinancialStatementType.CashFlow, out var c))
                 _cashFlow = c.OrderBy(x => x.OrderId).ToList();
 
-            if (_all.TryGetValue(4, out var p))
+            if (_all.TryGetValue((int)FinancialStatementType.Performance, out var p))
                 _performance = p.OrderBy(x => x.OrderId).ToList();
         }
 
