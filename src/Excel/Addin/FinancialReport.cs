@@ -418,7 +418,7 @@ namespace Syvirix.Excel.Addin
 
     }
 
-        private List<FinancialTreeNode> BuildBalanceSheetTree(List<FinancialItemDTO> input)
+        private List<FinancialTreeNode> BuildStatementTree(List<FinancialItemDTO> input)
         {
             var result = new List<FinancialTreeNode>();
             int parentCounter = 1;
@@ -727,7 +727,7 @@ namespace Syvirix.Excel.Addin
         private void GetTreeData()
         {
 
-            var data = BuildBalanceSheetTree(balanceSheet);
+            var data = BuildStatementTree(balanceSheet);
 
             treeBalanceSheet.DataSource = data;
             treeBalanceSheet.KeyFieldName = "Id";
@@ -746,7 +746,7 @@ namespace Syvirix.Excel.Addin
             treeBalanceSheet.CheckAll();
 
 
-             data = BuildBalanceSheetTree(income);
+             data = BuildStatementTree(income);
 
             treeIncome.DataSource = data;
             treeIncome.KeyFieldName = "Id";
@@ -762,7 +762,7 @@ namespace Syvirix.Excel.Addin
 
 
 
-             data = BuildBalanceSheetTree(cashFlow);
+             data = BuildStatementTree(cashFlow);
 
             treeCashFlow.DataSource = data;
             treeCashFlow.KeyFieldName = "Id";
@@ -777,7 +777,7 @@ namespace Syvirix.Excel.Addin
             treeCashFlow.CheckAll();
 
  
-        data = BuildBalanceSheetTree(note);
+        data = BuildStatementTree(note);
 
             treeNotes.DataSource = data;
             treeNotes.KeyFieldName = "Id";

@@ -296,7 +296,7 @@ namespace Syvirix.Excel.Addin
         /// order, while items keep their own Id, so item IDs must stay outside that range. Example:
         /// type IDs 3 and 7 give roots 100001 and 100002.
         /// </summary>
-        private List<FinancialTreeNode> BuildBalanceSheetTree(List<FinancialItemDTO> input)
+        private List<FinancialTreeNode> BuildStatementTree(List<FinancialItemDTO> input)
         {
             var result = new List<FinancialTreeNode>();
 
